@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class test : MonoBehaviour {
+	Transform i;
 
 
 	// Use this for initialization
